@@ -144,7 +144,7 @@ namespace LegoNXTMazeSolver
         /// the real form and its components, so the wrapped instance cannot be used afterwards.
         /// </summary>
         [ShadowingAttribute("Dispose@1")]
-        public override void Dispose(bool disposing)
+        public void Dispose(bool disposing)
         {
             object[] args = new object[] { disposing };
             Type[] paramTypes = new Type[] { typeof(bool) };
@@ -849,7 +849,7 @@ namespace LegoNXTMazeSolver
         /// Disposes the real TestBox form and its components through reflection.
         /// </summary>
         [ShadowingAttribute("Dispose@1")]
-        public override void Dispose(bool disposing)
+        public void Dispose(bool disposing)
         {
             object[] args = new object[] { disposing };
             Type[] paramTypes = new Type[] { typeof(bool) };
