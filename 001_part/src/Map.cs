@@ -138,8 +138,10 @@ public class Map
             if (node.Position.Equals(targetPosition))
             {
                 // Walk back up the parent chain until the cell whose parent is the start, so the
-                // result is the first move and not the target itself.
-                while (!parent[pti(node.Position)].Position.Equals(currentPosition))
+                // result is the first move and not the target itself; a target on the start cell,
+                // which has no parent, comes back as it is.
+                while (parent[pti(node.Position)] != null
+                    && !parent[pti(node.Position)].Position.Equals(currentPosition))
                 {
                     node = parent[pti(node.Position)];
                 }
@@ -172,7 +174,7 @@ public class Map
                 // Closed cells are final and are never reopened.
                 if (ClosedList.Contains(cur)) { continue; }
 
-                double _cost = g[pti(node.Position)];
+                double _cost = g[pti(node.Position)] + 1;
 
                 // check, if we are not already on the open list
                 bool needToTest = false;

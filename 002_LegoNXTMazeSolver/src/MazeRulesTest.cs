@@ -30,6 +30,16 @@ public class MazeRulesTest
     }
 
     [Fact]
+    public void ShortestStepOnTheTargetStaysThere()
+    {
+        Map map = new Map();
+
+        MapField step = Map_Accessor.AttachShadow(map).ShortestStep(new Point(3, 4), new Point(3, 4));
+
+        Assert.Equal(new Point(3, 4), step.Position);
+    }
+
+    [Fact]
     public void ParseSetsOneWallForEachBit()
     {
         MapField field = new MapField(new Point(0, 0));
