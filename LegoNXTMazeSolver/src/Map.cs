@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Collections;
-using System.Runtime.CompilerServices;
 
 /// <summary>
 /// One maze cell; each flag being true means a wall blocks the move in that direction, so
@@ -123,11 +122,9 @@ public class Map
         // method returns null.
         while (OpenList.Count > 0)
         {
-            var node = (MapField)OpenList.ToArray()[0];
-            object[] openFields = OpenList.ToArray();
-            for (int index = 0; index < openFields.Length; index++)
+            var node = (MapField)OpenList[0];
+            foreach (MapField item in OpenList)
             {
-                MapField item = (MapField)openFields[index];
                 if (f[pti(item.Position)] > f[pti(item.Position)])
                 {
                     node = item;
@@ -169,7 +166,7 @@ public class Map
                 Neighbors.Add(fields[node.Position.X][node.Position.Y + 1]);
 
             // process all neighbors   
-            foreach (MapField cur in Neighbors.ToArray())
+            foreach (MapField cur in Neighbors)
             {
                 // Closed cells are final and are never reopened.
                 if (ClosedList.Contains(cur)) { continue; }
